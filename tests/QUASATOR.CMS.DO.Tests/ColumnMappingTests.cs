@@ -83,14 +83,14 @@ namespace QUASATOR.CMS.DO.Tests
 			orderRow[cmsDonHangDO.DONHANGID_FIELD] = 11L;
 			orderRow[cmsDonHangDO.USERID_FIELD] = 5L;
 			orderRow[cmsDonHangDO.HOTEN_FIELD] = "Nguyễn Văn A";
-			orderRow[cmsDonHangDO.TONGTIEN_FIELD] = 15000000.5f;
+			orderRow[cmsDonHangDO.TONGTIEN_FIELD] = 1500000.5f;
 			orderRow[cmsDonHangDO.XULY_FIELD] = true;
 			cmsDonHangDO order = Fill<cmsDonHangDO>(orderRow);
 
 			Assert.Equal(11L, order.DonHangID);
 			Assert.Equal(5L, order.UserID);
 			Assert.Equal("Nguyễn Văn A", order.HoTen);
-			Assert.Equal(15000000.5f, order.TongTien);
+			Assert.Equal(1500000.5f, order.TongTien);
 			Assert.True(order.XuLy);
 			Assert.Equal(0L, order.GioHangID);
 			Assert.Null(order.GhiChu);

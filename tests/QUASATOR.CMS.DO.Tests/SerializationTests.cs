@@ -32,7 +32,7 @@ namespace QUASATOR.CMS.DO.Tests
 				new GioHangChiTietDO { GioHangChiTietID = 21, SanPhamID = 7, UserID = 4, SessionID = "s1", GioHangID = 9,
 					SoLuong = 2, ThanhTien = 15000000, NgayDatHang = new DateTime(2026, 12, 1, 8, 30, 0), XuLy = true },
 				new cmsDonHangDO { DonHangID = 11, GioHangID = 9, HoTen = "Nguyễn Văn A", DiaChi = "Huế", SDT = "0905",
-					Email = "a@example.com", HTTT = "COD", DiaChiGiaoHang = "Đà Nẵng", TongTien = 15000000.5f,
+					Email = "a@example.com", HTTT = "COD", DiaChiGiaoHang = "Đà Nẵng", TongTien = 1500000.5f,
 					XuLy = true, GhiChu = "Giao giờ hành chính", SessionID = "s1", UserID = 5 },
 				new cmsSanPhamDO { SanPhamID = 7, BaiViet = "Bài viết", AlbumTongQuanID = 6, OrderID = 2 },
 			};
